@@ -1,4 +1,4 @@
-namespace PI.Connector.SGSMABIT_Service {
+namespace PI.Connector.PELSARA_WELTAVO_SERVICE_REFERENCE {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://WELTAVO_WebService/ProInspector/", ConfigurationName="SGSMABIT_Service.ProInspectorSoap")]
     public interface ProInspectorSoap {

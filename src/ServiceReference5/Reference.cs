@@ -285,10 +285,10 @@ namespace PI.Connector.Customer.BVRJDEInvoice {
         }
         
         /// <remarks/>
-        public string Result {
+        public SalesOrderResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
+                return ((SalesOrderResponse)(this.results[0]));
             }
         }
     }

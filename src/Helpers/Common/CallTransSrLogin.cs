@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SysUtilities = SHLOK.Utilities;
 using Helpers.CustomerRequests;
-using PI2E.MessageModel_v2.Helper.Log;
 using System.Text;
 using PI.Connector.Customer.LANMETO;
 
