@@ -14,6 +14,7 @@ namespace PI.Connector.Stubs
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly KeyInvoiceStandIn keyInvoice = new KeyInvoiceStandIn();
+        private readonly ICarStandIn iCar = new ICarStandIn();
         private Thread thread;
 
         public void Start(string baseAddress)
@@ -56,6 +57,9 @@ namespace PI.Connector.Stubs
                 {
                     case "keyinvoice":
                         keyInvoice.Handle(context);
+                        break;
+                    case "icar":
+                        iCar.Handle(context);
                         break;
                     default:
                         Soap.WriteFault(context.Response, 404, "No service at " + context.Request.Url.AbsolutePath);
