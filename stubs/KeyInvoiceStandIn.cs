@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 using System.Xml.Linq;
 
 namespace PI.Connector.Stubs
@@ -44,7 +42,7 @@ namespace PI.Connector.Stubs
             XElement answer = new XElement(method + "Response");
             if (method == "authenticate")
                 answer.Add(Authenticate(param));
-            else if (!sessions.Contains(Get(param, "sid")))
+            else if (!sessions.Contains(Soap.Get(param, "sid")))
                 answer.Add(method.StartsWith("get") ? new XElement("RC", InvalidSession) : Item(InvalidSession));
             else
                 answer.Add(Call(method, param));
@@ -53,7 +51,7 @@ namespace PI.Connector.Stubs
 
         private object[] Call(string method, Dictionary<string, string> param)
         {
-            string nif = Get(param, "nif");
+            string nif = Soap.Get(param, "nif");
             switch (method)
             {
                 case "clientExists":
@@ -89,7 +87,7 @@ namespace PI.Connector.Stubs
 
         private object[] Authenticate(Dictionary<string, string> param)
         {
-            if (Get(param, "apikey") != Settings.KeyInvoiceApiKey)
+            if (Soap.Get(param, "apikey") != Settings.KeyInvoiceApiKey)
                 return Items(InvalidSession);
             string sessionId = Guid.NewGuid().ToString("N");
             sessions.Add(sessionId);
@@ -98,23 +96,23 @@ namespace PI.Connector.Stubs
 
         private object[] SaveClient(Dictionary<string, string> param)
         {
-            if (Get(param, "nif") == string.Empty || Get(param, "name") == string.Empty)
+            if (Soap.Get(param, "nif") == string.Empty || Soap.Get(param, "name") == string.Empty)
                 return Items(MissingClientData);
             clients[param["nif"]] = new Dictionary<string, string>
             {
-                { "NIF", param["nif"] }, { "Name", param["name"] }, { "Address", Get(param, "address") },
-                { "PostalCode", Get(param, "postalCode") }, { "Locality", Get(param, "locality") },
-                { "Phone", Get(param, "phone") }, { "Fax", Get(param, "fax") }, { "Email", Get(param, "email") },
-                { "Obs", Get(param, "obs") }
+                { "NIF", param["nif"] }, { "Name", param["name"] }, { "Address", Soap.Get(param, "address") },
+                { "PostalCode", Soap.Get(param, "postalCode") }, { "Locality", Soap.Get(param, "locality") },
+                { "Phone", Soap.Get(param, "phone") }, { "Fax", Soap.Get(param, "fax") }, { "Email", Soap.Get(param, "email") },
+                { "Obs", Soap.Get(param, "obs") }
             };
             return Items(Ok);
         }
 
         private object[] InsertDocumentHeader(Dictionary<string, string> param)
         {
-            if (!clients.ContainsKey(Get(param, "nif")))
+            if (!clients.ContainsKey(Soap.Get(param, "nif")))
                 return Items(ClientNotFound);
-            Document document = new Document { DocType = Get(param, "docType"), Nif = param["nif"], Comments = Get(param, "obs") };
+            Document document = new Document { DocType = Soap.Get(param, "docType"), Nif = param["nif"], Comments = Soap.Get(param, "obs") };
             temporaryDocuments[++lastTemporaryId] = document;
             return Items(Ok, lastTemporaryId);
         }
@@ -126,9 +124,9 @@ namespace PI.Connector.Stubs
                 return Items(TemporaryDocumentNotFound);
             document.Lines.Add(new Dictionary<string, string>
             {
-                { "IdLine", (++lastLineId).ToString(CultureInfo.InvariantCulture) }, { "ProductName", Get(param, "prodDesc") },
-                { "Ref", Get(param, "ref") }, { "UnitPrice", Get(param, "price") }, { "Qty", Get(param, "qt") },
-                { "Tax", Get(param, "tax") }, { "Discount", Get(param, "discount") }
+                { "IdLine", (++lastLineId).ToString(CultureInfo.InvariantCulture) }, { "ProductName", Soap.Get(param, "prodDesc") },
+                { "Ref", Soap.Get(param, "ref") }, { "UnitPrice", Soap.Get(param, "price") }, { "Qty", Soap.Get(param, "qt") },
+                { "Tax", Soap.Get(param, "tax") }, { "Discount", Soap.Get(param, "discount") }
             });
             return Items(Ok, lastLineId);
         }
@@ -147,11 +145,8 @@ namespace PI.Connector.Stubs
             document.DocSeries = DateTime.Today.Year.ToString(CultureInfo.InvariantCulture);
             document.Total = Math.Round(document.Lines.Sum(line => Decimal(line["Qty"]) * Decimal(line["UnitPrice"])
                 * (1 - Decimal(line["Discount"]) / 100) * (1 + Decimal(line["Tax"]) / 100)), 2, MidpointRounding.AwayFromZero);
-            string hash;
-            using (SHA256 sha = SHA256.Create())
-                hash = Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(string.Join(";", document.Date,
-                    document.DocType, document.DocSeries + "/" + document.IdDoc, document.Nif, Money(document.Total)))));
-            document.ShortSignature = new string(new[] { hash[0], hash[10], hash[20], hash[30] });
+            document.ShortSignature = Signature.Short(document.Date, document.DocType, document.DocSeries + "/" + document.IdDoc,
+                document.Nif, Money(document.Total));
             documents[document.IdDoc] = document;
             return Items(Ok, document.IdDoc);
         }
@@ -159,7 +154,7 @@ namespace PI.Connector.Stubs
         private Document FindDocument(Dictionary<string, string> param)
         {
             Document document;
-            if (documents.TryGetValue(Number(param, "idDoc"), out document) && document.DocType == Get(param, "docType"))
+            if (documents.TryGetValue(Number(param, "idDoc"), out document) && document.DocType == Soap.Get(param, "docType"))
                 return document;
             return null;
         }
@@ -198,16 +193,10 @@ namespace PI.Connector.Stubs
             return new XElement("item", content);
         }
 
-        private static string Get(Dictionary<string, string> param, string name)
-        {
-            string value;
-            return param.TryGetValue(name, out value) ? value : string.Empty;
-        }
-
         private static long Number(Dictionary<string, string> param, string name)
         {
             long value;
-            return long.TryParse(Get(param, name), NumberStyles.Integer, CultureInfo.InvariantCulture, out value) ? value : 0;
+            return long.TryParse(Soap.Get(param, name), NumberStyles.Integer, CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
         private static decimal Decimal(string value)

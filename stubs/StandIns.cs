@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -15,6 +17,7 @@ namespace PI.Connector.Stubs
         private readonly HttpListener listener = new HttpListener();
         private readonly KeyInvoiceStandIn keyInvoice = new KeyInvoiceStandIn();
         private readonly ICarStandIn iCar = new ICarStandIn();
+        private readonly ProInspectorStandIn proInspector = new ProInspectorStandIn();
         private Thread thread;
 
         public void Start(string baseAddress)
@@ -61,6 +64,9 @@ namespace PI.Connector.Stubs
                     case "icar":
                         iCar.Handle(context);
                         break;
+                    case "proinspector":
+                        proInspector.Handle(context);
+                        break;
                     default:
                         Soap.WriteFault(context.Response, 404, "No service at " + context.Request.Url.AbsolutePath);
                         break;
@@ -102,10 +108,31 @@ namespace PI.Connector.Stubs
                 document.Save(writer);
         }
 
+        /// <summary>A request parameter's value, empty where the request leaves it out.</summary>
+        public static string Get(System.Collections.Generic.Dictionary<string, string> param, string name)
+        {
+            string value;
+            return param.TryGetValue(name, out value) ? value : string.Empty;
+        }
+
         public static void WriteFault(HttpListenerResponse response, int status, string message)
         {
             Write(response, new XElement(Envelope + "Fault",
                 new XElement("faultcode", "soap:Server"), new XElement("faultstring", message)), status);
+        }
+    }
+
+    /// <summary>
+    /// The short signature of a certified document: four characters of the hash of its main values.
+    /// </summary>
+    public static class Signature
+    {
+        public static string Short(params string[] values)
+        {
+            string hash;
+            using (SHA256 sha = SHA256.Create())
+                hash = Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(string.Join(";", values))));
+            return new string(new[] { hash[0], hash[10], hash[20], hash[30] });
         }
     }
 }
