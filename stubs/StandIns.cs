@@ -18,6 +18,7 @@ namespace PI.Connector.Stubs
         private readonly KeyInvoiceStandIn keyInvoice = new KeyInvoiceStandIn();
         private readonly ICarStandIn iCar = new ICarStandIn();
         private readonly ProInspectorStandIn proInspector = new ProInspectorStandIn();
+        private readonly BizTalkStandIn bizTalk = new BizTalkStandIn();
         private Thread thread;
 
         public void Start(string baseAddress)
@@ -66,6 +67,9 @@ namespace PI.Connector.Stubs
                         break;
                     case "proinspector":
                         proInspector.Handle(context);
+                        break;
+                    case "biztalk":
+                        bizTalk.Handle(context);
                         break;
                     default:
                         Soap.WriteFault(context.Response, 404, "No service at " + context.Request.Url.AbsolutePath);
