@@ -45,8 +45,9 @@ namespace PI.Connector.Tests
             service.InvoiceCreateAsync(TwoLineOrder(150.5));
 
             Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(10000)));
-            Assert.True(completed.Task.Result.Ok);
-            Assert.False(string.IsNullOrEmpty(completed.Task.Result.InvoiceNumber));
+            SalesOrderResponse response = await completed.Task;
+            Assert.True(response.Ok);
+            Assert.False(string.IsNullOrEmpty(response.InvoiceNumber));
         }
 
         [Fact]
