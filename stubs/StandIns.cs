@@ -19,14 +19,12 @@ namespace PI.Connector.Stubs
         private readonly ICarStandIn iCar = new ICarStandIn();
         private readonly ProInspectorStandIn proInspector = new ProInspectorStandIn();
         private readonly BizTalkStandIn bizTalk = new BizTalkStandIn();
-        private Thread thread;
 
         public void Start(string baseAddress)
         {
             listener.Prefixes.Add(baseAddress);
             listener.Start();
-            thread = new Thread(Serve) { IsBackground = true };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public void Stop()
