@@ -3,7 +3,6 @@
 // Reference data comes from icar-data.xml; bookings, interventions and documents are kept in memory.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -29,7 +28,7 @@ namespace PI.Connector.Stubs
             string operation = context.Request.Headers["SOAPAction"].Trim('"');
             operation = operation.Substring(operation.LastIndexOf('/') + 1);
             XDocument request = XDocument.Load(context.Request.InputStream);
-            XElement call = request.Root.Element(Soap.Envelope + "Body").Elements().First();
+            XElement call = Soap.Body(request);
             XElement parameters = call.Elements().FirstOrDefault();
             object result;
             switch (operation)

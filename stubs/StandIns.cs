@@ -95,8 +95,12 @@ namespace PI.Connector.Stubs
         /// <summary>The first element of the request's Body.</summary>
         public static XElement ReadBody(HttpListenerRequest request)
         {
-            XDocument document = XDocument.Load(request.InputStream);
-            return document.Root.Element(Envelope + "Body").Elements().First();
+            return Body(XDocument.Load(request.InputStream));
+        }
+
+        public static XElement Body(XDocument envelope)
+        {
+            return envelope.Root.Element(Envelope + "Body").Elements().First();
         }
 
         public static void Write(HttpListenerResponse response, XElement content, int status = 200)
