@@ -89,6 +89,7 @@ namespace PI.Connector.Tests
             Assert.Equal(2, rows.Count);
             Assert.Equal(new object[] { "Óleo 5W30", "Mão de obra" }, new[] { rows[0]["ProductName"], rows[1]["ProductName"] });
             Assert.Equal("70.11", rows[1]["Total"]);
+            Assert.Equal("4.83", rows[0]["TaxValue"]);
             Assert.Equal("Oficina Lopes", rows[1]["ClientName"]);
             Assert.Equal(4, rows[0]["ShortSignature"].ToString().Length);
             Assert.Equal(Settings.KeyInvoiceCertificationNumber, rows[1]["CertificationNumber"]);

@@ -356,7 +356,7 @@ namespace PI.Connector.Common
                         newRow["UnitPrice"] = line["UnitPrice"];
                         newRow["Qty"] = line["Qty"];
                         newRow["Tax"] = line["Tax"];
-                        newRow["TaxValue"] = Convert.ToDouble(newRow["Total"]) - Math.Round(Convert.ToDouble(newRow["UnitPrice"]), 2);
+                        newRow["TaxValue"] = Math.Round(Convert.ToDouble(newRow["UnitPrice"]) * Convert.ToDouble(newRow["Qty"]) * Convert.ToDouble(newRow["Tax"]) / 100, 2);
                         retData.Rows.Add(newRow);
                     }
                 }

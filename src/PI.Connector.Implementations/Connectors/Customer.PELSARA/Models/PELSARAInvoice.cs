@@ -83,11 +83,11 @@ namespace PI.Connector.Customer.PELSARA
         /// <returns>ProInspectorClient</returns>
         public ProInspectorClient AddOrGetClient(string nifCliente, string nameClient, string phoneClient, string faxClient, string mobileClient, string emailClient, string notesClient, string entityFiscalType, string addressType, string address, string zipcode, string city, string notesAddress, string nameContact, string phoneContact, string mobileContact, string emailContact, string notesContact)
         {
-            var proInspectorclient = CreateService();
             if (string.IsNullOrEmpty(nameContact))
                 nameContact = nameClient;
 
-            return proInspectorclient.AddOrGetClient(nifCliente, nameClient, phoneClient, faxClient, mobileClient, emailClient, notesClient, entityFiscalType, addressType, address, zipcode, city, notesAddress, nameContact, phoneContact, mobileContact, emailContact, notesContact);
+            using (var proInspectorclient = CreateService())
+                return proInspectorclient.AddOrGetClient(nifCliente, nameClient, phoneClient, faxClient, mobileClient, emailClient, notesClient, entityFiscalType, addressType, address, zipcode, city, notesAddress, nameContact, phoneContact, mobileContact, emailContact, notesContact);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace PI.Connector.Customer.PELSARA
         /// <returns>Returns a receipt for the recording operation. If Ok is true, an invoice number will be present.</returns>
         public ProInspectorCreateInvoiceAnswer AddInvoice(ProInspectorCreateInvoice invoiceData)
         {
-            var service = CreateService();
-            return service.AddInvoice(invoiceData);
+            using (var service = CreateService())
+                return service.AddInvoice(invoiceData);
         }
 
     }
